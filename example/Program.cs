@@ -1,4 +1,4 @@
-// The start: plays the engine's part.
+// Plays the engine's part.
 using System;
 using System.Linq;
 using GoogleMobileAds;
